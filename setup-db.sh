@@ -3,7 +3,7 @@
 # from src/Families.sql, with the role that the library's default connection string names.
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! dpkg -s postgresql >/dev/null 2>&1; then
+if ! dpkg-query -W -f '${Status}' postgresql 2>/dev/null | grep -q "install ok installed"; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y postgresql
 fi
